@@ -1,0 +1,9 @@
+namespace DTO
+{
+    public class DAY_HOC_CHIEU_BI_DTO
+    {
+        public string MaBaiViet { get; set; }
+        public string TieuDe { get; set; }
+        public string NoiDung { get; set; }
+    }
+}
